@@ -17,6 +17,7 @@ namespace EDS
             // to Klaida.txt next to the executable.
             try
             {
+                if (File.Exists(Application.StartupPath + "/Trasos.xml")) Sifravimas.Sifruok();
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new Form1());
