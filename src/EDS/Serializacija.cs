@@ -63,7 +63,7 @@ namespace EDS
         {
             using (
                     FileStream serializeStream = new FileStream(failas,
-                    FileMode.OpenOrCreate, FileAccess.Write))
+                    FileMode.Create, FileAccess.Write))
             {
                 IFormatter serializeFormat = new BinaryFormatter();
                 object[] serOb = { preparataiDozavimui, litrazas };

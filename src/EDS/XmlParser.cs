@@ -23,10 +23,12 @@ namespace EDS
             {
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.IgnoreComments = true;
-                Stream decryptedStream = Sifravimas.Desifruok();
-                XmlReader reader = XmlReader.Create(decryptedStream, settings);
-                XmlDoc = new XmlDocument();
-                XmlDoc.Load(reader);
+                using (Stream decryptedStream = Sifravimas.Desifruok())
+                using (XmlReader reader = XmlReader.Create(decryptedStream, settings))
+                {
+                    XmlDoc = new XmlDocument();
+                    XmlDoc.Load(reader);
+                }
             }
             catch(Exception ex)
             {
