@@ -9,7 +9,7 @@ namespace EDS
 		private float _kiekis;
 
 		private Preparatai _preparatai;
-		private bool _readaguoti;
+		private bool _redaguoti;
 		private Preparatas _preparatas;
 
 		public Prideti(Preparatai preparatai)
@@ -38,7 +38,7 @@ namespace EDS
 
 			tb_ml.Text = _kiekis.ToString();
 
-			this._readaguoti = true;
+			this._redaguoti = true;
 		}
 
 		private bool Validation()
@@ -70,7 +70,7 @@ namespace EDS
 		{
 			if (Validation())
 			{
-				if (this._readaguoti)
+				if (this._redaguoti)
 				{
 					// Edit mode changes the passed object in place; the product name cannot change
 					// because the list holds only it.
