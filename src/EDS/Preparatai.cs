@@ -75,14 +75,14 @@ namespace EDS
 
         public string[] GautiAprasymus()
         {
-            List<string> prepstraipsniai = new List<string>();
+            List<string> aprasymai = new List<string>();
             foreach (Preparatas prep in _preparataiList)
             {
-                prepstraipsniai.Add(prep.Aprasymas);
+                aprasymai.Add(prep.Aprasymas);
             }
             // An empty plan returns null rather than an empty array, so callers must check for it.
-            if (prepstraipsniai.Count == 0) return null;
-            return prepstraipsniai.ToArray();
+            if (aprasymai.Count == 0) return null;
+            return aprasymai.ToArray();
         }
 
         public static string[] GautiVisusPreparatus()

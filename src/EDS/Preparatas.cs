@@ -64,18 +64,18 @@ namespace EDS
                 // Aprasymas also serves as the lookup key for Preparatai.Remove and
                 // GautiPavadinima, so entries with the same text cannot be told apart.
                 if (_kiekis == 0 && _daznis == 0) return Pavadinimas;
-                string suffix1, suffix2;
+                string vienetas, kartai;
                 // Busena "M" shows grams. Any other value, null included, shows millilitres.
                 if (_busena == "M")
-                    suffix1 = " g ";
-                else suffix1 = " ml ";
+                    vienetas = " g ";
+                else vienetas = " ml ";
 
-                if (_daznis == 1) suffix2 = " kartą per savaitę";
-                else suffix2 = " kartus per savaitę";
+                if (_daznis == 1) kartai = " kartą per savaitę";
+                else kartai = " kartus per savaitę";
 
                 // "0.##" drops trailing zeros, so 2.50 prints as 2.5, with the current culture's
                 // decimal separator.
-                return _kiekis.ToString("0.##") + suffix1 + _pavadinimas + " " + _daznis + suffix2;
+                return _kiekis.ToString("0.##") + vienetas + _pavadinimas + " " + _daznis + kartai;
             }
         }
 

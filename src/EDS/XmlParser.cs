@@ -78,14 +78,14 @@ namespace EDS
             {
                 if (preparatasNode.Attributes["Pavadinimas"].Value == preparatas)
                 {
-                    foreach (XmlNode elemento in preparatasNode.ChildNodes)
+                    foreach (XmlNode elementasNode in preparatasNode.ChildNodes)
                     {
                         float ppm = 0;
                         // Parsed with Lithuanian culture, so the comma is the decimal separator:
                         // "1,5" gives 1.5. Unparsable text leaves ppm at 0.
-                        float.TryParse(elemento.InnerText, NumberStyles.Float,
+                        float.TryParse(elementasNode.InnerText, NumberStyles.Float,
                             CultureInfo.GetCultureInfo("lt-LT"), out ppm);
-                        elementai.Add(new Elementas(elemento.Name, ppm));
+                        elementai.Add(new Elementas(elementasNode.Name, ppm));
                     }
                     // Only the first product with this name is used.
                     break;
