@@ -13,8 +13,7 @@ namespace EDS
         {
             // Example: ppm 100, kiekis 2, daznis 3, litrazas 50 gives 100*2*3/50 = 12. Float
             // division by a litrazas of 0 gives infinity or NaN, not an exception.
-            float savaitinisKiekis = ppm*kiekis*daznis/litrazas;
-            return savaitinisKiekis;
+            return ppm*kiekis*daznis/litrazas;
         }
         /// <summary>
         /// Apskaičiuoja, koks turi būti dešimtainės sistemos kiekis į tam tikrą litrų skaičių, kad rezultatas būtų PPM

@@ -92,7 +92,7 @@ namespace EDS
 
         public IEnumerator GetEnumerator()
         {
-            return (new PreparataiEnumerator(_preparataiList));
+            return new PreparataiEnumerator(_preparataiList);
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EDS
         /// <param name="litrazas">Akvariumo tūris litrais</param>
         public static Preparatai Deserializuoti(string failas, out int litrazas)
         {
-            Preparatai preparataiIsDeserializacijos = null;
-            var ob = new object[] { };
+            object[] ob;
             using (
                 var deserializeStream = new FileStream(failas,
                     FileMode.Open, FileAccess.Read))
@@ -48,7 +47,7 @@ namespace EDS
             }
             // These casts run outside the try, so a different array shape throws
             // InvalidCastException or IndexOutOfRangeException instead of the message above.
-            preparataiIsDeserializacijos = (Preparatai)ob[0];
+            Preparatai preparataiIsDeserializacijos = (Preparatai)ob[0];
             litrazas = (int) ob[1];
             return preparataiIsDeserializacijos;
         }
